@@ -97,10 +97,17 @@ namespace CommunicationUtilityMpb
                 //実行中アプリケーションのプロセスが現在実行中のプロセス無い場合)）
                 if (processes[i].Id != EnCurrentProcess.Id)
                 {
-                    // MainModule can throw for processes this user cannot inspect, and that
-                    // exception reaches the catch in Main.
                     string strCurrentModuleName = EnCurrentProcess.MainModule.FileName;
-                    string strCheckModuleName = processes[i].MainModule.FileName;
+                    string strCheckModuleName;
+                    try
+                    {
+                        strCheckModuleName = processes[i].MainModule.FileName;
+                    }
+                    catch (Exception)
+                    {
+                        // 調べられない・終了したプロセスは対象外
+                        continue;
+                    }
                     //実行中アプリケーションのパスが現在実行中のパスと同じの場合
                     if (string.Compare(strCheckModuleName, strCurrentModuleName, true) == 0)
                     {
