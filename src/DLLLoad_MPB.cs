@@ -26,7 +26,7 @@ namespace CommunicationUtilityMpb
         /// プリンタ安全装置dat書込み 
         /// </summary>
         [DllImport("SiiMpb2Api.dll", EntryPoint = "DirectIO")]
-        public static extern int DirectIO(UInt32 dwSessionId, byte cbCmd, IntPtr pCmd, ref IntPtr cbData, IntPtr Data, UInt32 pdwTimeout, bool readFlag);
+        public static extern int DirectIO(UInt32 dwSessionId, byte cbCmd, IntPtr pCmd, ref IntPtr cbData, IntPtr Data, UInt32 dwTimeout, bool readFlag);
 
         /// <summary>
         /// Printer状態確認ビットをリードする。
